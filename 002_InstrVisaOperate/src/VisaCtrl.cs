@@ -64,7 +64,7 @@ namespace InstrVisaOperate
             int retCnt = 0;
             string pattern = "?*(GPIB|USB|TCPIP)?*";
             int hFindList = 0;
-            StringBuilder st1 = new StringBuilder();
+            StringBuilder st1 = new StringBuilder(256);
 
             status = viOpenDefaultRM(out m_defaultRM);
 
@@ -408,12 +408,12 @@ namespace InstrVisaOperate
 
         public bool viSetTimeOut(int time)
         {
-            throw new Exception("The method or operation is not implemented.");
+            return SetTimeOut(time);
         }
 
         public bool viSetReceiveBuffSize(int size)
         {
-            throw new Exception("The method or operation is not implemented.");
+            return SetReceiveBuffSize(size);
         }
     }
 }
