@@ -40,7 +40,7 @@ namespace _2KDSAnalyze
         public static extern bool ReleaseCapture();
         private Point Offset;
         /// <summary>
-        /// Releases mouse capture and stores the grab point so the borderless form can be dragged.
+        /// Releases mouse capture and stores the grab point so the form can be dragged by its client area.
         /// </summary>
         private void PopupForm_MouseDown(object sender, MouseEventArgs e)
         {
