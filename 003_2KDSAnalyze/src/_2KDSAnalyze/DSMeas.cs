@@ -163,7 +163,7 @@ namespace _2KDSAnalyze
             try
             {
 
-                for (int i = startIndex; i < endIndex; i++)
+                for (int i = startIndex; i < endIndex + 1; i++)
                 {
                     dataOut[i - startIndex] = dataIn[i] / maxValue;
                 }
@@ -180,14 +180,12 @@ namespace _2KDSAnalyze
         public double getAskDepth(double[] askData, int startIndex, uint endIndex)
         {
             double AskIndex = 0;
-            double MidValue = double.MaxValue;
             double MaxValue = double.MinValue;
             double MinValue = double.MaxValue;
 
-            MidValue = getMidValue(askData, startIndex, endIndex);
             MaxValue = getMaxValue(askData, startIndex, endIndex);
             MinValue = getMinValue(askData, startIndex, endIndex);
-            AskIndex = ((MidValue - MinValue) / (MidValue + MinValue));
+            AskIndex = ((MaxValue - MinValue) / (MaxValue + MinValue));
 
             return AskIndex;
         }
@@ -299,9 +297,8 @@ namespace _2KDSAnalyze
             Text = rs.GetString(Message);
             // Button
             strButtonName = rs.GetString(strButtonName);
-            // The raw key is passed as the label, and the looked-up text becomes the form's Text,
-            // which is overwritten just below with the localized title.
-            MF = new MessageForm(Message.ToString(), Text, strButtonName, SP.IsMessageView);
+            // The looked-up text is the label; the title is set just below to the localized word.
+            MF = new MessageForm(Text, Message.ToString(), strButtonName, SP.IsMessageView);
             if (SP.Lgu == Language.CHS)
             {
                 MF.Text = "消息";
@@ -342,7 +339,7 @@ namespace _2KDSAnalyze
         public double dBmToV(int ohm, double dbm, double tempP)
         {
             double voltage;
-            voltage = Convert.ToDouble(Math.Pow(10, (dbm - 10 * Math.Log10(1000 / ohm)) / 20));
+            voltage = Convert.ToDouble(Math.Pow(10, (dbm - 10 * Math.Log10(1000.0 / ohm)) / 20));
             return voltage;
         }
 
@@ -462,7 +459,7 @@ namespace _2KDSAnalyze
             }
             //10转变1，01编程0
             byte[] buffer = new byte[bufferIn.Length / 2];
-            for (int i = flag, j = 0; i < bufferIn.Length / 2; i += 2)
+            for (int i = flag, j = 0; i + 1 < bufferIn.Length; i += 2)
             {
                 if (bufferIn[i] == one && bufferIn[i + 1] == zero)
                 {
@@ -530,7 +527,7 @@ namespace _2KDSAnalyze
         }
 
         /// <summary>
-        /// Mirrors the range about its maximum, so peaks become 0. EndIndex is exclusive here.
+        /// Mirrors the range about its maximum, so peaks become 0. EndIndex is inclusive.
         /// </summary>
         public void changewavedirection(ref double[] Input, int StartIndex, uint EndIndex)
         {
@@ -538,7 +535,7 @@ namespace _2KDSAnalyze
             MaxValue = getMaxValue(Input, StartIndex, EndIndex);
             try
             {
-                for (int i = StartIndex; i < EndIndex; i++)
+                for (int i = StartIndex; i < EndIndex + 1; i++)
                 {
                     Input[i] = MaxValue - Input[i];
 
@@ -860,28 +857,31 @@ namespace _2KDSAnalyze
         public void SymbolFormat(int SymbolPara, int SymbolRow, ref string Symbols)
         {
             string sp;
+            string formatted = "";
             int counter1, counter2;
             string hex = "1:\n\n";
             counter1 = 0; counter2 = 0;
             for (int i = 0; i < Symbols.Length; i++)
             {
-                if (((i + 1) % SymbolPara == 0) && (i != 0))
+                formatted += Symbols[i];
+                if ((i + 1) % SymbolPara == 0)
                 {
-                    Symbols += " ";
+                    formatted += " ";
                     counter1++;
                 }
 
-                if (((i + 1) % SymbolRow == 0) && (i != 0))
+                if ((i + 1) % SymbolRow == 0)
                 {
-                    sp = Symbols;
+                    sp = formatted;
 
-                    Symbols += "\n\n";
+                    formatted += "\n\n";
 
                     hex = hex + ((sp.Length - counter1 + 1 - counter2) * (8 / SymbolPara)).ToString() + ":\n\n";
                     counter2 += 2;
                 }
 
             }
+            Symbols = formatted;
         }
         /// <summary>
         /// Clamps input to the range [start, end]. Values equal to a bound are also set to that
