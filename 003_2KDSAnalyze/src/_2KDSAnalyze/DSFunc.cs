@@ -35,7 +35,7 @@ namespace _2KDSAnalyze
             }
             else
             {
-                int header = lines.FindIndex(line => line.Trim() == "[" + section + "]");
+                int header = lines.FindIndex(line => string.Equals(line.Trim(), "[" + section + "]", StringComparison.OrdinalIgnoreCase));
                 if (header < 0)
                 {
                     lines.Add("[" + section + "]");
