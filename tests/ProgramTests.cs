@@ -23,6 +23,11 @@ namespace Tests
             return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
         }
 
+        static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
         [Fact]
         public void StartWithoutTrialStampFilesShowsTimeOutAndEnds()
         {
@@ -50,6 +55,8 @@ namespace Tests
                 data.BT = 0.35;
                 data.FilterNum = 10;
                 data.demodType = DemodType.FSK;
+                data.SymbolRate = 50000;
+                data.symbolRateUnit = SymbolRateUnit.Ksps;
                 main.ConfigureParam = data;
                 string shown = null;
                 StringWriter log = new StringWriter();
@@ -61,10 +68,14 @@ namespace Tests
                     {
                         Assert.Same(main, dialog.Owner);
                         shown = Gui.Find<TextBox>(dialog, "textBox1").Text + " " + Gui.Find<ComboBox>(dialog, "comboBox3").Text + " "
-                            + Gui.Find<TextBox>(dialog, "textBox4").Text + " " + Gui.Find<ComboBox>(dialog, "comboBox2").Text;
+                            + Gui.Find<TextBox>(dialog, "textBox4").Text + " " + Gui.Find<ComboBox>(dialog, "comboBox2").Text + " "
+                            + Gui.Find<TextBox>(dialog, "textBox2").Text + " " + Gui.Find<ComboBox>(dialog, "comboBox4").Text;
                         Gui.Find<ComboBox>(dialog, "comboBox3").SelectedItem = "GHz";
                         Gui.Find<TextBox>(dialog, "textBox1").Text = "9";        // above 7.5 GHz
                         Gui.Find<TextBox>(dialog, "textBox4").Text = "0.5";
+                        NumericUpDown power = Gui.Find<NumericUpDown>(dialog, "numericUpDown1");
+                        power.Text = ".";                                     // a lone decimal point
+                        Raise(power, "OnKeyUp", new KeyEventArgs(Keys.OemPeriod));
                         Gui.Click(dialog, "Form2OK");
                     });
                 }
@@ -72,7 +83,9 @@ namespace Tests
                 {
                     Console.SetOut(console);
                 }
-                Assert.Equal("433.92 MHz 0.35 FSK", shown);
+                Assert.Equal("433.92 MHz 0.35 FSK 50000 Ksps", shown);
+                Assert.Equal(50000, main.ConfigureParamGet.SymbolRate);
+                Assert.Equal(SymbolRateUnit.Ksps, main.ConfigureParamGet.symbolRateUnit);
                 Assert.Equal(7.5, main.ConfigureParamGet.CenterFreq);
                 Assert.Equal(CenFreUnit.GHz, main.ConfigureParamGet.centerFreUnit);
                 Assert.Equal(0.5, main.ConfigureParamGet.BT);
@@ -82,9 +95,10 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("0")]
-        [InlineData("abc")]
-        public void WrongEntriesShowTheMessageAndStoreNothing(string centerFreq)
+        [InlineData("0", "50")]
+        [InlineData("abc", "50")]
+        [InlineData("5", "abc")]
+        public void WrongEntriesShowTheMessageAndStoreNothing(string centerFreq, string length)
         {
             using (MainForm main = new MainForm())
             {
@@ -96,6 +110,8 @@ namespace Tests
                     configure = dialog;
                     Gui.Find<TextBox>(dialog, "textBox1").Text = centerFreq;
                     Gui.Find<TextBox>(dialog, "textBox4").Text = "0.5";
+                    Gui.Find<TextBox>(dialog, "textBox3").Text = length;
+                    Raise(Gui.Find<TextBox>(dialog, "textBox3"), "OnLeave", EventArgs.Empty);
                     Gui.Click(dialog, "Form2OK");
                 }, popup =>
                 {

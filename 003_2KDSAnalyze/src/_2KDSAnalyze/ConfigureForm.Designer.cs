@@ -700,6 +700,7 @@ namespace _2KDSAnalyze
 				a = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("_2KDSAnalyze.Language-en.resources");//添加语言包名
 				System.Resources.ResourceSet rs= new System.Resources.ResourceSet(new System.Resources.ResourceReader(a));
 				UpdataForm2UILanguage(rs);
+				rs.Close();
 			}
 			else if(frm2SP.Lgu==SoftwareSystemParam.Language.CHS)
 			{
@@ -707,6 +708,7 @@ namespace _2KDSAnalyze
 				a = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("_2KDSAnalyze.Language-zh-CHS.resources");//添加语言包名
 				System.Resources.ResourceSet rs= new System.Resources.ResourceSet(new System.Resources.ResourceReader(a));
 				UpdataForm2UILanguage(rs);
+				rs.Close();
 			}
 		}
 		/// <summary>
@@ -1304,13 +1306,20 @@ namespace _2KDSAnalyze
 			{
 				textBox3.Text="50";
 			}
-			if(Convert.ToInt32(textBox3.Text)>512)
+			try
 			{
-				textBox3.Text="512";
+				if(Convert.ToInt32(textBox3.Text)>512)
+				{
+					textBox3.Text="512";
+				}
+				if(Convert.ToInt32(textBox3.Text)<20)
+				{
+					textBox3.Text="20";
+				}
 			}
-			if(Convert.ToInt32(textBox3.Text)<20)
+			catch(Exception)
 			{
-				textBox3.Text="20";
+
 			}
 		}
 
@@ -1447,12 +1456,19 @@ namespace _2KDSAnalyze
 				numericUpDown1.Value=Convert.ToDecimal(0);
 				nupd.Text="0";
 			}
-			if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(150))
+			try
 			{
-				nupd.Text="0";
+				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(150))
+				{
+					nupd.Text="0";
+				}
+				else
+				{ 
+				}
 			}
-			else
-			{ 
+			catch(FormatException)
+			{
+
 			}
 		}
 
@@ -1464,12 +1480,19 @@ namespace _2KDSAnalyze
 				numericUpDown2.Value=Convert.ToDecimal(0);
 				nupd.Text="0";
 			}
-			if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(100))
+			try
 			{
-				nupd.Text="0";
+				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(100))
+				{
+					nupd.Text="0";
+				}
+				else
+				{
+				}
 			}
-			else
+			catch(FormatException)
 			{
+
 			}
 		}
 
@@ -1481,12 +1504,19 @@ namespace _2KDSAnalyze
 				numericUpDown3.Value=Convert.ToDecimal(0);
 				nupd.Text="0";
 			}
-			if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(100))
+			try
 			{
-				nupd.Text="0";
+				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(100))
+				{
+					nupd.Text="0";
+				}
+				else
+				{
+				}
 			}
-			else
+			catch(FormatException)
 			{
+
 			}
 		}
 
@@ -1915,6 +1945,7 @@ namespace _2KDSAnalyze
 			this.comboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox4.FormattingEnabled = true;
 			this.comboBox4.Items.AddRange(new object[] {
+			"Msps",
 			"Ksps",
 																			"Sps"});
 			this.comboBox4.Location = new System.Drawing.Point(203, 78);

@@ -297,6 +297,7 @@ namespace _2KDSAnalyze
             Text = rs.GetString(Message);
             // Button
             strButtonName = rs.GetString(strButtonName);
+            rs.Close();
             // The looked-up text is the label; the title is set just below to the localized word.
             MF = new MessageForm(Text, Message.ToString(), strButtonName, SP.IsMessageView);
             if (SP.Lgu == Language.CHS)
@@ -786,7 +787,7 @@ namespace _2KDSAnalyze
                 }
                 catch (Exception)
                 {
-                    b = false;
+                    return false;
                 }
             }
 

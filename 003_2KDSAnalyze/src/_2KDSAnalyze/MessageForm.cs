@@ -26,7 +26,7 @@ namespace _2KDSAnalyze
             l_info.Text = Lab.ToString();
             this.isOk.Text = BSure;
             IsMessageView = isMessageView;
-            this.Text = T;
+            base.Text = T;
         }
 
 
