@@ -210,10 +210,8 @@ namespace Tests
                 title = message.Text;
                 button = Gui.Find<Button>(message, "isOk").Text;
                 start = message.Location;
-                MethodInfo down = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
-                MethodInfo move = typeof(Control).GetMethod("OnMouseMove", BindingFlags.Instance | BindingFlags.NonPublic);
-                down.Invoke(message, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0) });
-                move.Invoke(message, new object[] { new MouseEventArgs(MouseButtons.Left, 0, 30, 25, 0) });
+                Raise(message, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                Raise(message, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 30, 25, 0));
                 moved = message.Location;
                 Gui.Click(message, "isOk");
             });
