@@ -693,20 +693,20 @@ namespace _2KDSAnalyze
 			}
 
 			//语言更新
-			System.IO.Stream a=null;
+			System.IO.Stream aStream=null;
 			if(frm2SP.Lgu==SoftwareSystemParam.Language.EN)
 			{
 				//english
-				a = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("_2KDSAnalyze.Language-en.resources");//添加语言包名
-				System.Resources.ResourceSet rs= new System.Resources.ResourceSet(new System.Resources.ResourceReader(a));
+				aStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("_2KDSAnalyze.Language-en.resources");//添加语言包名
+				System.Resources.ResourceSet rs= new System.Resources.ResourceSet(new System.Resources.ResourceReader(aStream));
 				UpdataForm2UILanguage(rs);
 				rs.Close();
 			}
 			else if(frm2SP.Lgu==SoftwareSystemParam.Language.CHS)
 			{
 				//Chinese
-				a = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("_2KDSAnalyze.Language-zh-CHS.resources");//添加语言包名
-				System.Resources.ResourceSet rs= new System.Resources.ResourceSet(new System.Resources.ResourceReader(a));
+				aStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("_2KDSAnalyze.Language-zh-CHS.resources");//添加语言包名
+				System.Resources.ResourceSet rs= new System.Resources.ResourceSet(new System.Resources.ResourceReader(aStream));
 				UpdataForm2UILanguage(rs);
 				rs.Close();
 			}
@@ -744,8 +744,7 @@ namespace _2KDSAnalyze
 			this.Text=rs.GetString("ConfigureForm");
 			checkBox1.Text=rs.GetString("ON");
 			checkBox5.Text=rs.GetString("ON");
-			int i=0;
-			i=this.comboBox13.SelectedIndex;
+			int i=this.comboBox13.SelectedIndex;
 			comboBox13.Items.Clear();
 			comboBox13.Items.Add(rs.GetString("FreeTrig"));
 			comboBox13.Items.Add(rs.GetString("RF"));
@@ -959,11 +958,11 @@ namespace _2KDSAnalyze
 			{
 				if(comboBox3.SelectedIndex==0)
 				{
-					if(Convert.ToDouble(textBox1.Text.ToString())>7.5)
+					if(Convert.ToDouble(textBox1.Text)>7.5)
 					{
 						textBox1.Text= "7.5";
 					}
-					else if(Convert.ToDouble(textBox1.Text.ToString())<0)
+					else if(Convert.ToDouble(textBox1.Text)<0)
 					{
 						textBox1.Text= "0";
 					}
@@ -971,11 +970,11 @@ namespace _2KDSAnalyze
 				else if(comboBox3.SelectedIndex==1)
 				{
 					//MHz
-					if(Convert.ToDouble(textBox1.Text.ToString())>7500)
+					if(Convert.ToDouble(textBox1.Text)>7500)
 					{
 						textBox1.Text= "7500";
 					}
-					else if(Convert.ToDouble(textBox1.Text.ToString())<0)
+					else if(Convert.ToDouble(textBox1.Text)<0)
 					{
 						textBox1.Text= "0";
 					}
@@ -983,22 +982,22 @@ namespace _2KDSAnalyze
 				else if(comboBox3.SelectedIndex==2)
 				{
 					//KHz
-					if(Convert.ToDouble(textBox1.Text.ToString())>7500000)
+					if(Convert.ToDouble(textBox1.Text)>7500000)
 					{
 						textBox1.Text= "7500000";
 					}
-					else if(Convert.ToDouble(textBox1.Text.ToString())<0)
+					else if(Convert.ToDouble(textBox1.Text)<0)
 					{
 						textBox1.Text= "0";
 					}
 				}
 				else if(comboBox3.SelectedIndex==3)
 				{//Hz
-					if(Convert.ToDouble(textBox1.Text.ToString())>7500000000)
+					if(Convert.ToDouble(textBox1.Text)>7500000000)
 					{
 						textBox1.Text= "7500000000";
 					}
-					else if(Convert.ToDouble(textBox1.Text.ToString())<0)
+					else if(Convert.ToDouble(textBox1.Text)<0)
 					{
 						textBox1.Text= "0";
 					}
@@ -1019,22 +1018,22 @@ namespace _2KDSAnalyze
 				if(comboBox4.SelectedIndex==0)
 				{
 					//Msps
-					if(Convert.ToDouble(textBox2.Text.ToString())>100)
+					if(Convert.ToDouble(textBox2.Text)>100)
 					{
 						textBox2.Text= "100";
 					}
-					else if(Convert.ToDouble(textBox2.Text.ToString())<1)
+					else if(Convert.ToDouble(textBox2.Text)<1)
 					{
 						textBox2.Text= "1";
 					}
 				}
 				else if(comboBox4.SelectedIndex==1)
 				{
-					if(Convert.ToDouble(textBox2.Text.ToString())>100000)
+					if(Convert.ToDouble(textBox2.Text)>100000)
 					{
 						textBox2.Text= "100000";
 					}
-					else if(Convert.ToDouble(textBox2.Text.ToString())<1000)
+					else if(Convert.ToDouble(textBox2.Text)<1000)
 					{
 						textBox2.Text= "1000";
 					}
@@ -1152,11 +1151,11 @@ namespace _2KDSAnalyze
 			{
 				if(comboBox3.SelectedIndex==0)
 				{
-					if(Convert.ToDouble(textBox1.Text.ToString())>7.5)
+					if(Convert.ToDouble(textBox1.Text)>7.5)
 					{
 						textBox1.Text= "7.5";
 					}
-					else if(Convert.ToDouble(textBox1.Text.ToString())<0)
+					else if(Convert.ToDouble(textBox1.Text)<0)
 					{
 						textBox1.Text= "0";
 					}
@@ -1164,11 +1163,11 @@ namespace _2KDSAnalyze
 				else if(comboBox3.SelectedIndex==1)
 				{
 					//MHz
-					if(Convert.ToDouble(textBox1.Text.ToString())>7500)
+					if(Convert.ToDouble(textBox1.Text)>7500)
 					{
 						textBox1.Text= "7500";
 					}
-					else if(Convert.ToDouble(textBox1.Text.ToString())<0)
+					else if(Convert.ToDouble(textBox1.Text)<0)
 					{
 						textBox1.Text= "0";
 					}
@@ -1176,22 +1175,22 @@ namespace _2KDSAnalyze
 				else if(comboBox3.SelectedIndex==2)
 				{
 					//KHz
-					if(Convert.ToDouble(textBox1.Text.ToString())>7500000)
+					if(Convert.ToDouble(textBox1.Text)>7500000)
 					{
 						textBox1.Text= "7500000";
 					}
-					else if(Convert.ToDouble(textBox1.Text.ToString())<0)
+					else if(Convert.ToDouble(textBox1.Text)<0)
 					{
 						textBox1.Text= "0";
 					}
 				}
 				else if(comboBox3.SelectedIndex==3)
 				{//Hz
-					if(Convert.ToDouble(textBox1.Text.ToString())>7500000000)
+					if(Convert.ToDouble(textBox1.Text)>7500000000)
 					{
 						textBox1.Text= "7500000000";
 					}
-					else if(Convert.ToDouble(textBox1.Text.ToString())<0)
+					else if(Convert.ToDouble(textBox1.Text)<0)
 					{
 						textBox1.Text= "0";
 					}
@@ -1211,22 +1210,22 @@ namespace _2KDSAnalyze
 				if(comboBox4.SelectedIndex==0)
 				{
 					//Msps
-					if(Convert.ToDouble(textBox2.Text.ToString())>100)
+					if(Convert.ToDouble(textBox2.Text)>100)
 					{
 						textBox2.Text= "100";
 					}
-					else if(Convert.ToDouble(textBox2.Text.ToString())<1)
+					else if(Convert.ToDouble(textBox2.Text)<1)
 					{
 						textBox2.Text= "1";
 					}
 				}
 				else if(comboBox4.SelectedIndex==1)
 				{
-					if(Convert.ToDouble(textBox2.Text.ToString())>100000)
+					if(Convert.ToDouble(textBox2.Text)>100000)
 					{
 						textBox2.Text= "100000";
 					}
-					else if(Convert.ToDouble(textBox2.Text.ToString())<1000)
+					else if(Convert.ToDouble(textBox2.Text)<1000)
 					{
 						textBox2.Text= "1000";
 					}
@@ -1344,7 +1343,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown1;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown1.Value=Convert.ToDecimal(0);
+				numericUpDown1.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1354,7 +1353,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown2;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown2.Value=Convert.ToDecimal(0);
+				numericUpDown2.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1364,7 +1363,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown3;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown3.Value=Convert.ToDecimal(0);
+				numericUpDown3.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1374,7 +1373,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown4;
 			if(nupd.Text=="")
 			{
-				numericUpDown4.Value=Convert.ToDecimal(0);
+				numericUpDown4.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1384,7 +1383,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown8;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown8.Value=Convert.ToDecimal(0);
+				numericUpDown8.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1394,7 +1393,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown7;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown7.Value=Convert.ToDecimal(0);
+				numericUpDown7.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1404,7 +1403,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown6;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown6.Value=Convert.ToDecimal(0);
+				numericUpDown6.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1414,7 +1413,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown5;
 			if(nupd.Text=="")
 			{
-				numericUpDown5.Value=Convert.ToDecimal(0);
+				numericUpDown5.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1424,7 +1423,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown9;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown9.Value=Convert.ToDecimal(0);
+				numericUpDown9.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1434,7 +1433,7 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown10;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown10.Value=Convert.ToDecimal(0);
+				numericUpDown10.Value=0;
 				nupd.Text="0";
 			}
 		}
@@ -1453,12 +1452,12 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown1;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown1.Value=Convert.ToDecimal(0);
+				numericUpDown1.Value=0;
 				nupd.Text="0";
 			}
 			try
 			{
-				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(150))
+				if(Convert.ToDecimal(nupd.Text)<0||Convert.ToDecimal(nupd.Text)>150)
 				{
 					nupd.Text="0";
 				}
@@ -1477,12 +1476,12 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown2;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown2.Value=Convert.ToDecimal(0);
+				numericUpDown2.Value=0;
 				nupd.Text="0";
 			}
 			try
 			{
-				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(100))
+				if(Convert.ToDecimal(nupd.Text)<0||Convert.ToDecimal(nupd.Text)>100)
 				{
 					nupd.Text="0";
 				}
@@ -1501,12 +1500,12 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown3;
 			if(nupd.Text=="" || nupd.Text=="-")
 			{
-				numericUpDown3.Value=Convert.ToDecimal(0);
+				numericUpDown3.Value=0;
 				nupd.Text="0";
 			}
 			try
 			{
-				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(100))
+				if(Convert.ToDecimal(nupd.Text)<0||Convert.ToDecimal(nupd.Text)>100)
 				{
 					nupd.Text="0";
 				}
@@ -1525,12 +1524,12 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown4;
 			if(nupd.Text=="")
 			{
-				numericUpDown4.Value=Convert.ToDecimal(0);
+				numericUpDown4.Value=0;
 				nupd.Text="0";
 			}
 			try
 			{
-				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(-1000)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(1000))
+				if(Convert.ToDecimal(nupd.Text)<-1000||Convert.ToDecimal(nupd.Text)>1000)
 				{
 					nupd.Text="0";
 				}
@@ -1549,12 +1548,12 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown8;
 			if(nupd.Text=="")
 			{
-				numericUpDown8.Value=Convert.ToDecimal(0);
+				numericUpDown8.Value=0;
 				nupd.Text="0";
 			}
 			try
 			{
-				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(150))
+				if(Convert.ToDecimal(nupd.Text)<0||Convert.ToDecimal(nupd.Text)>150)
 				{
 					nupd.Text="0";
 				}
@@ -1573,12 +1572,12 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown7;
 			if(nupd.Text=="")
 			{
-				numericUpDown7.Value=Convert.ToDecimal(0);
+				numericUpDown7.Value=0;
 				nupd.Text="0";
 			}
 			try
 			{
-				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(400))
+				if(Convert.ToDecimal(nupd.Text)<0||Convert.ToDecimal(nupd.Text)>400)
 				{
 					nupd.Text="0";
 				}
@@ -1597,12 +1596,12 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown6;
 			if(nupd.Text=="")
 			{
-				numericUpDown6.Value=Convert.ToDecimal(0);
+				numericUpDown6.Value=0;
 				nupd.Text="0";
 			}
 			try
 			{
-				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(400))
+				if(Convert.ToDecimal(nupd.Text)<0||Convert.ToDecimal(nupd.Text)>400)
 				{
 					nupd.Text="0";
 				}
@@ -1621,12 +1620,12 @@ namespace _2KDSAnalyze
 			NumericUpDown nupd=numericUpDown5;
 			if(nupd.Text=="")
 			{
-				numericUpDown5.Value=Convert.ToDecimal(0);
+				numericUpDown5.Value=0;
 				nupd.Text="0";
 			}
 			try
 			{
-				if(Convert.ToDecimal(nupd.Text)<Convert.ToDecimal(-1000)||Convert.ToDecimal(nupd.Text)>Convert.ToDecimal(1000))
+				if(Convert.ToDecimal(nupd.Text)<-1000||Convert.ToDecimal(nupd.Text)>1000)
 				{
 					nupd.Text="0";
 				}
@@ -1648,7 +1647,7 @@ namespace _2KDSAnalyze
 		{
 			try
 			{
-				if(Convert.ToDecimal(textBox4.Text)<Convert.ToDecimal(0)||Convert.ToDecimal(textBox4.Text)>Convert.ToDecimal(1))
+				if(Convert.ToDecimal(textBox4.Text)<0||Convert.ToDecimal(textBox4.Text)>1)
 				{
 					textBox4.Text="0.35";
 				}
