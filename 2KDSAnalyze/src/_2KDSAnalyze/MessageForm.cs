@@ -9,7 +9,6 @@ namespace _2KDSAnalyze
 {
     public partial class MessageForm : Form
     {
-        string Text;
         bool IsMessageView;
         public MessageForm()
         {
