@@ -136,8 +136,7 @@ namespace _2KDSAnalyze
         public void getSymmetryArray(double[] dataIn, int startIndex, uint endIndex, ref double[] dataOut, int Symme)
         {
 
-            double MidValue;
-            MidValue = getMidValue(dataIn, startIndex, endIndex);
+            double MidValue = getMidValue(dataIn, startIndex, endIndex);
             try
             {
                 for (int i = startIndex; i < endIndex + 1; i++)
@@ -157,8 +156,7 @@ namespace _2KDSAnalyze
 
         public void Normalization(double[] dataIn, int startIndex, uint endIndex, ref double[] dataOut)
         {
-            double maxValue;
-            maxValue = getMaxValue(dataIn, startIndex, endIndex);
+            double maxValue = getMaxValue(dataIn, startIndex, endIndex);
 
             try
             {
@@ -179,15 +177,10 @@ namespace _2KDSAnalyze
         //得到ASKModulation的Depth
         public double getAskDepth(double[] askData, int startIndex, uint endIndex)
         {
-            double AskIndex = 0;
-            double MaxValue = double.MinValue;
-            double MinValue = double.MaxValue;
+            double MaxValue = getMaxValue(askData, startIndex, endIndex);
+            double MinValue = getMinValue(askData, startIndex, endIndex);
 
-            MaxValue = getMaxValue(askData, startIndex, endIndex);
-            MinValue = getMinValue(askData, startIndex, endIndex);
-            AskIndex = ((MaxValue - MinValue) / (MaxValue + MinValue));
-
-            return AskIndex;
+            return (MaxValue - MinValue) / (MaxValue + MinValue);
         }
         //得到ASK GetCarrierPower
         public double getAskCarrierPower()
@@ -299,7 +292,7 @@ namespace _2KDSAnalyze
             strButtonName = rs.GetString(strButtonName);
             rs.Close();
             // The looked-up text is the label; the title is set just below to the localized word.
-            MF = new MessageForm(Text, Message.ToString(), strButtonName, SP.IsMessageView);
+            MF = new MessageForm(Text, Message, strButtonName, SP.IsMessageView);
             if (SP.Lgu == Language.CHS)
             {
                 MF.Text = "消息";
@@ -332,24 +325,18 @@ namespace _2KDSAnalyze
         //单位换算，ms,us,chips
         public long timeToClk(double time, long clkFreq)
         {
-            long temp;
-            temp = Convert.ToInt64(time * clkFreq / 1000 + 0.5);//四舍五入
-            return temp;
+            return Convert.ToInt64(time * clkFreq / 1000 + 0.5);//四舍五入
         }
         //功率转换，dBm -- V
         public double dBmToV(int ohm, double dbm, double tempP)
         {
-            double voltage;
-            voltage = Convert.ToDouble(Math.Pow(10, (dbm - 10 * Math.Log10(1000.0 / ohm)) / 20));
-            return voltage;
+            return Math.Pow(10, (dbm - 10 * Math.Log10(1000.0 / ohm)) / 20);
         }
 
         //将用V单位表示的功率值换成单位为dBm的功率ss
         public double vTodBm(int ohm, double v)
         {
-            double temp;
-            temp = Convert.ToDouble(10 * Math.Log10((1000 * v * v) / ohm));
-            return temp;
+            return 10 * Math.Log10((1000 * v * v) / ohm);
         }
         //频率单位转换
         public string FreqUintTrans(double askCarrFreqOffset)
@@ -386,17 +373,15 @@ namespace _2KDSAnalyze
             string demodSymbolHandle = "";
             if (refSymbol == "")
                 return matchLocation;
-            char Char0 = Convert.ToChar("0");
-            char Char1 = Convert.ToChar("1");
+            char Char0 = '0';
+            char Char1 = '1';
             // Spaces and blank-line breaks are stripped so that the comparison runs on bare
             // symbols.
             demodSymbolHandle = demodSymbol.Replace(" ", "");
             demodSymbolHandle = demodSymbolHandle.Replace("\n\n", "");
-            char[] inputArray = new char[demodSymbolHandle.Length];
+            char[] inputArray = demodSymbolHandle.ToCharArray();
             int[] Sympara = new int[demodSymbolHandle.Length];
-            char[] refSymbolArray = new char[refSymbol.Length];   //把字符串复制到char【】里
-            inputArray = demodSymbolHandle.ToCharArray();
-            refSymbolArray = refSymbol.ToCharArray();
+            char[] refSymbolArray = refSymbol.ToCharArray();   //把字符串复制到char【】里
             int j = 0;
             int n = 0;
             // Sympara maps the index of each '0'/'1' in the stripped text back to its position in
@@ -447,8 +432,8 @@ namespace _2KDSAnalyze
         public int ManchesterToBin(ref byte[] bufferIn)
         {
             int flag = 0;
-            byte one = Convert.ToByte("1");
-            byte zero = Convert.ToByte("0");
+            byte one = 1;
+            byte zero = 0;
             //判断数据是否符合曼切斯特解码格式
             if (bufferIn[1] == bufferIn[0])
             {
@@ -514,7 +499,7 @@ namespace _2KDSAnalyze
             Output = new short[Input.Length];
             for (int i = 0, j = 11; j < Input.Length - 1; i++, j++)
             {
-                if (((Input[j] + Input[j + 1] * 256) < 32768) == true)
+                if ((Input[j] + Input[j + 1] * 256) < 32768)
                 {
                     Output[i] = Convert.ToInt16(Input[j] + Input[j + 1] * 256);
                 }
@@ -532,8 +517,7 @@ namespace _2KDSAnalyze
         /// </summary>
         public void changewavedirection(ref double[] Input, int StartIndex, uint EndIndex)
         {
-            double MaxValue = 0;
-            MaxValue = getMaxValue(Input, StartIndex, EndIndex);
+            double MaxValue = getMaxValue(Input, StartIndex, EndIndex);
             try
             {
                 for (int i = StartIndex; i < EndIndex + 1; i++)
@@ -840,10 +824,10 @@ namespace _2KDSAnalyze
             string[] strAddrs = new string[1];
             try
             {
-                NationalInstruments.VisaNS.ResourceManager temPesourceManager = NationalInstruments.VisaNS.ResourceManager.GetLocalManager();
-                if (temPesourceManager == null) throw new Exception("本机未安装Visa的.Net支持库！");
+                NationalInstruments.VisaNS.ResourceManager resourceManager = NationalInstruments.VisaNS.ResourceManager.GetLocalManager();
+                if (resourceManager == null) throw new Exception("本机未安装Visa的.Net支持库！");
                 //资源管理器widetofind(char)获取当前资源
-                strAddrs = temPesourceManager.FindResources(strRes);
+                strAddrs = resourceManager.FindResources(strRes);
             }
             //搜索到的资源匹配异常错误捕获
             catch (ArgumentException)
