@@ -38,63 +38,55 @@ namespace InstrVisaOperate
         /// </summary>
         public void SetOutput(string strChann, string strState)
         {
-            string str = "";
-            str = string.Format(":OUTPut{0}:STATe {1}", strChann, strState);
+            string str = string.Format(":OUTPut{0}:STATe {1}", strChann, strState);
             this.Write(str);
         }
         //选择波形
         public void SetSourceShape(string strChann, string strShape)
         {
-            string str = "";
-            str = string.Format(":SOURce{0}:FUNCtion:SHAPe {1}", strChann, strShape);
+            string str = string.Format(":SOURce{0}:FUNCtion:SHAPe {1}", strChann, strShape);
 
             this.Write(str);
         }
         //设置频率
         public void setFrequency(string strChann, string strFreq)
         {
-            string str = "";
-            str = string.Format(":SOUR{0}:FREQ {1}", strChann, strFreq);
+            string str = string.Format(":SOUR{0}:FREQ {1}", strChann, strFreq);
 
             this.Write(str);
         }
 
         public void SetPeriod(string strChann, string strValue)
         {
-            string str = "";
-            str = string.Format(":SOUR{0}:PERiod:FIXed {1}", strChann, strValue);
+            string str = string.Format(":SOUR{0}:PERiod:FIXed {1}", strChann, strValue);
 
             this.Write(str);
         }
 
         public void SetLevel(string strChann, string strValue)
         {
-            string str = "";
-            str = string.Format(":SOUR{0}:VOLT {1}", strChann, strValue);
+            string str = string.Format(":SOUR{0}:VOLT {1}", strChann, strValue);
 
             this.Write(str);
         }
 
         public void SetLevelOffset(string strChann, string strValue)
         {
-            string str = "";
-            str = string.Format(":SOUR{0}:VOLT:OFFSet {1}", strChann, strValue);
+            string str = string.Format(":SOUR{0}:VOLT:OFFSet {1}", strChann, strValue);
 
             this.Write(str);
         }
 
         public void setVoltUnit(string strChann, string strValue)
         {
-            string str = "";
-            str = string.Format(":SOUR{0}:VOLT:UNIT {1}", strChann, strValue);
+            string str = string.Format(":SOUR{0}:VOLT:UNIT {1}", strChann, strValue);
 
             this.Write(str);
         }
 
         public void  SetOutputImpedance(string strChann, string strValue)
         {
-            string str = "";
-            str = string.Format(":OUTPut{0}:IMPedance {1}", strChann, strValue);
+            string str = string.Format(":OUTPut{0}:IMPedance {1}", strChann, strValue);
 
             this.Write(str);
         }

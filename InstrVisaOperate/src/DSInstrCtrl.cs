@@ -36,15 +36,13 @@ namespace InstrVisaOperate
 
         public void SetChannProbe(string strChann, string strValue)
         {
-            string str = "";
-            str = string.Format(":CHANnel{0}:PROBe {1}", strChann, strValue);
+            string str = string.Format(":CHANnel{0}:PROBe {1}", strChann, strValue);
             this.Write(str);
         }
 
         public void SetChannImpedance(string strChann, string strValue)
         {
-            string str = "";
-            str = string.Format(":CHANnel{0}:IMPedance {1}", strChann, strValue);
+            string str = string.Format(":CHANnel{0}:IMPedance {1}", strChann, strValue);
 
             this.Write(str);
         }
@@ -84,8 +82,7 @@ namespace InstrVisaOperate
         //设置垂直
         public void SetChannScale(string strChann, string strValue)
         {
-            string str = "";
-            str = string.Format(":CHANnel{0}:SCALe {1}", strChann, strValue);
+            string str = string.Format(":CHANnel{0}:SCALe {1}", strChann, strValue);
 
             this.Write(str);
         }

@@ -33,41 +33,36 @@ namespace InstrVisaOperate
 
         public void SetFuncDC(string strChann)
         {
-            string str = "";
-            str = "SENSe:FUNCtion \"VOLT:DC\", (@";
+            string str = "SENSe:FUNCtion \"VOLT:DC\", (@";
             str += strChann;
             str += ")";
             this.Write(str);
         }
         public void SetFuncRes(string strChann)
         {
-            string str = "";
-            str = "SENSe:FUNCtion \"RESistance\", (@";
+            string str = "SENSe:FUNCtion \"RESistance\", (@";
             str += strChann;
             str += ")";
             this.Write(str);
         }
         public void SetResRangeAuto(string strChann)
         {
-            string str = "";
-            str = "SENSe:RES:RANG:AUTO ON, (@";
+            string str = "SENSe:RES:RANG:AUTO ON, (@";
             str += strChann;
             str += ")";
             this.Write(str);
         }
         public void SetResRange(string strChann)
         {
-            string str = "";
             // The range is always 1000 ohms, whatever channel is passed.
-            str = "SENSe:RES:RANG  1000, (@";
+            string str = "SENSe:RES:RANG  1000, (@";
             str += strChann;
             str += ")";
             this.Write(str);
         }
         public void SetDCRangeAuto(string strChann)
         {
-            string str = "";
-            str = "SENSe:VOLT:DC:RANG:AUTO ON, (@";
+            string str = "SENSe:VOLT:DC:RANG:AUTO ON, (@";
             str += strChann;
             str += ")";
             this.Write(str);
@@ -75,8 +70,7 @@ namespace InstrVisaOperate
 
         public void SetVoltNPLC(string strChann)
         {
-            string str = "";
-            str = "SENSe:VOLT:DC:NPLC 1, (@";
+            string str = "SENSe:VOLT:DC:NPLC 1, (@";
             str += strChann;
             str += ")";
             this.Write(str);
@@ -84,8 +78,7 @@ namespace InstrVisaOperate
 
         public void SetChannDelayAuto(string strChann)
         {
-            string str = "";
-            str = "ROUT:CHAN:DEL:AUTO ON, (@";
+            string str = "ROUT:CHAN:DEL:AUTO ON, (@";
             str += strChann;
             str += ")";
             this.Write(str);

@@ -64,11 +64,11 @@ namespace InstrVisaOperate
             int retCnt = 0;
             string pattern = "?*(GPIB|USB|TCPIP)?*";
             int hFindList = 0;
-            StringBuilder st1 = new StringBuilder(256);
+            StringBuilder sbResAddr = new StringBuilder(256);
 
             status = viOpenDefaultRM(out m_defaultRM);
 
-            status = viFindRsrc(m_defaultRM, pattern, out hFindList, out retCnt, st1);
+            status = viFindRsrc(m_defaultRM, pattern, out hFindList, out retCnt, sbResAddr);
             if (status < 0)
             {
                 return status;
@@ -78,9 +78,9 @@ namespace InstrVisaOperate
             // builder with the next match, so the text is copied out before that call.
             for (int i = 0; i < retCnt; i++)
             {
-                arrstrResAddr.Add(st1.ToString());
+                arrstrResAddr.Add(sbResAddr.ToString());
                 
-                status = viFindNext(hFindList, st1);
+                status = viFindNext(hFindList, sbResAddr);
             }
 
             // The find-list handle is never closed on its own; closing the resource manager also
@@ -98,8 +98,7 @@ namespace InstrVisaOperate
         {
             int status = 0;
             int retCnt = 0;
-            byte[] vBuffer;
-            vBuffer = System.Text.Encoding.Default.GetBytes(strCmd);
+            byte[] vBuffer = System.Text.Encoding.Default.GetBytes(strCmd);
 
 
             viOpenDefaultRM(out m_defaultRM);
@@ -232,8 +231,7 @@ namespace InstrVisaOperate
         {
             int status = 0;
             int retCount = 0;
-            byte[] vBuffer;
-            vBuffer = System.Text.Encoding.Default.GetBytes(strCmd);
+            byte[] vBuffer = System.Text.Encoding.Default.GetBytes(strCmd);
             Byte[] vRecBuffer = new Byte[m_u32RecSize];
 
             viOpenDefaultRM(out m_defaultRM);
@@ -286,8 +284,7 @@ namespace InstrVisaOperate
         {
             int status = 0;
             int retCount = 0;
-            byte[] vBuffer;
-            vBuffer = System.Text.Encoding.Default.GetBytes(strCmd);
+            byte[] vBuffer = System.Text.Encoding.Default.GetBytes(strCmd);
             Byte[] vRecBuffer = new Byte[m_u32RecSize];
             resBuffer = new Byte[m_u32RecSize];
 
