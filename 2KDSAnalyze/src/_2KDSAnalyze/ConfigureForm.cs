@@ -97,7 +97,7 @@ namespace _2KDSAnalyze
 			InitializeComponent();
 		}
 		#endregion 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void Form2OK_Click(object sender, System.EventArgs e)
 		{
 			
 			MainForm frm1=(MainForm)this.Owner;
@@ -938,7 +938,7 @@ namespace _2KDSAnalyze
 		
 		}
 
-		private void button2_Click(object sender, System.EventArgs e)
+		private void Form2Cancel_Click(object sender, System.EventArgs e)
 		{
 			Close();
 		}
@@ -1900,7 +1900,7 @@ namespace _2KDSAnalyze
 			this.Form2OK.TabIndex = 13;
 			this.Form2OK.Text = "OK";
 			this.Form2OK.UseVisualStyleBackColor = true;
-			this.Form2OK.Click += new System.EventHandler(this.button1_Click);
+			this.Form2OK.Click += new System.EventHandler(this.Form2OK_Click);
 			// 
 			// DemodType
 			// 
@@ -2140,7 +2140,7 @@ namespace _2KDSAnalyze
 			this.Form2Cancel.TabIndex = 23;
 			this.Form2Cancel.Text = "Cancel";
 			this.Form2Cancel.UseVisualStyleBackColor = true;
-			this.Form2Cancel.Click += new System.EventHandler(this.button2_Click);
+			this.Form2Cancel.Click += new System.EventHandler(this.Form2Cancel_Click);
 			// 
 			// ReferenceFilter
 			// 
